@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq.Expressions;
-using System.Runtime.Remoting.Messaging;
 
 namespace dorvoLin.GData
 {

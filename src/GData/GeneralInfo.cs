@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Runtime.Remoting.Messaging;
 
 namespace dorvoLin.GData
 {

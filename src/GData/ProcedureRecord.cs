@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Runtime.Remoting.Messaging;
 using System.Security.Cryptography;
 
 namespace dorvoLin.GData
