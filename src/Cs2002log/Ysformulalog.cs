@@ -45,14 +45,14 @@ namespace dorvoLin.Cs2002log
         public string Formula { get; set; } = string.Empty;
 
         /// <summary>
-        /// Dates are eight-digit strings defaulting to 19950101 through 19991231; with that fixed
-        /// width they sort the same as the dates.
+        /// Dates are eight-digit strings defaulting to 19950101 through 99991231, an open range;
+        /// with that fixed width they sort the same as the dates.
         /// </summary>
         [Column("yf_symd")]
         public string StartDate { get; set; } = "19950101";
 
         [Column("yf_eymd")]
-        public string EndDate { get; set; } = "19991231";
+        public string EndDate { get; set; } = "99991231";
 
         /// <summary>
         /// Fixed and BaseDose default to 0 when not set.

@@ -3,6 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Reflection;
 using dorvoLin.Cs2002;
+using dorvoLin.Cs2002log;
 using dorvoLin.Exam;
 using Xunit;
 
@@ -26,6 +27,14 @@ namespace dorvoLin.Tests
                 .ToList();
 
             Assert.Empty(problems);
+        }
+
+        [Fact]
+        public void NewYsformulalogRowHasAnOpenDateRange()
+        {
+            var log = new Ysformulalog();
+
+            Assert.InRange("20261213", log.StartDate, log.EndDate);
         }
 
         [Fact]
