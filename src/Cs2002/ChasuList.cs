@@ -8,7 +8,7 @@ namespace dorvoLin.Cs2002
     public class ChasuList
     {
         /// <summary>
-        /// Auto is a double here, while the id columns of the other records are long, so values
+        /// Auto is a double here, while the id columns of most other records are long, so values
         /// beyond 2^53 lose precision.
         /// </summary>
         [Column("cl_auto")]

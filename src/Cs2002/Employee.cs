@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace dorvoLin.Cs2002
 {
     /// <summary>
-    /// Unlike the other classes in this folder, the table name is fixed here by the attribute, so
+    /// The table name is fixed here by the attribute, so
     /// renaming the class does not move the table.
     /// </summary>
     [Table("employee")]

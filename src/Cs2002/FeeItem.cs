@@ -3,8 +3,8 @@ namespace dorvoLin.Cs2002
     using System.ComponentModel.DataAnnotations.Schema;
 
     /// <summary>
-    /// The only class here with an explicit Table attribute; the others fall back to whatever table
-    /// name the mapping layer derives.
+    /// An explicit Table attribute binds this class to the jk table; classes without one fall back to
+    /// whatever table name the mapping layer derives.
     /// </summary>
     [Table("jk")]
     public class FeeItem

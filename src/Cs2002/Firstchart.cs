@@ -8,7 +8,7 @@ namespace dorvoLin.Cs2002;
 public class Firstchart
 {
     /// <summary>
-    /// Auto is a double here, while the other records use long. Keep this type matching the stored
+    /// Auto is a double here, while most other records use long. Keep this type matching the stored
     /// column, because whole-number keys held as double compare exactly only while they stay small.
     /// </summary>
     [Column("fc_auto")]

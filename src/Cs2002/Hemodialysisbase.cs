@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace dorvoLin.Cs2002;
 /// <summary>
-/// The only record here with an explicit Table attribute, which binds it to the hemodialysisbase
+/// An explicit Table attribute binds this record to the hemodialysisbase
 /// table regardless of the class name.
 /// </summary>
 [Table("hemodialysisbase")]

@@ -3,8 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace dorvoLin.Cs2002;
 /// <summary>
-/// Treatment document mapped to gd_ columns. It is the only record here that carries binary
-/// signatures and child lists.
+/// Treatment document mapped to gd_ columns. It carries binary signatures and child lists.
 /// </summary>
 public class TreatmentDocument
 {
